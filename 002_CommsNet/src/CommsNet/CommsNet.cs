@@ -1,0 +1,56 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace CommsNet
+{
+    public class Message : IDisposable
+    {
+        unsafe public Message()
+        {
+            m_Message = Unmanaged.new_CommsMessage_t();
+        }
+
+        unsafe public void AddInt(int value)
+        {
+            Unmanaged.CommsMessage_t_PushInt(m_Message, value);
+        }
+
+        unsafe public void AddDouble(double value)
+        {
+            Unmanaged.CommsMessage_t_PushDouble(m_Message, value);
+        }
+
+        unsafe public void Dispose([MarshalAs(UnmanagedType.U1)]Boolean disposing)
+        {
+            if (m_Message != null)
+            {
+                CommsMessage_t *message = m_Message;
+                if (message != null)
+                {
+                    Unmanaged.CommsMessage_t_delete(message);
+                    Unmanaged.delete_CommsMessage_t(message);
+                }
+                m_Message = null;
+            }
+        }
+
+        unsafe public virtual void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        public unsafe CommsMessage_t *m_Message;
+    }
+
+    public partial class Client : IDisposable
+    {
+        unsafe public virtual void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+
+        private unsafe CommsClient_t *m_Client;
+    }
+}
