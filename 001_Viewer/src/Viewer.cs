@@ -6,6 +6,7 @@ using System.Security.Cryptography;
 using System.Collections;
 using System.Windows.Forms;
 using CommsNet;
+using Message = CommsNet.Message;
 
 
 namespace Viewer

@@ -438,6 +438,10 @@ internal unsafe partial class Module
     [SuppressUnmanagedCodeSecurity]
     public static extern CommsMessage_t* Receive(CommsClient_t* client, CommsMessage_t* result, int timeout, CommsMessage_t* message);
 
+    [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
+    [SuppressUnmanagedCodeSecurity]
+    public static extern void fq(std.aj* vector);
+
     public static std._Scalar_ptr_iterator_tag PointerCategory(sbyte* first, sbyte* last)
     {
         return new std._Scalar_ptr_iterator_tag();

@@ -55,6 +55,12 @@ namespace Viewer
 		private System.Windows.Forms.MenuItem menuItemAbout;
 		private System.ComponentModel.IContainer components;
 		
+		public FormMain()
+		{
+			InitializeComponent();
+			this.userControlDisplay.MouseWheel += new System.Windows.Forms.MouseEventHandler(this.userControlDisplay_MouseWheel);
+		}
+
 		protected override void Dispose( bool disposing )
 		{
 			if( disposing )

@@ -20,6 +20,21 @@ namespace CommsNet
             Unmanaged.CommsMessage_t_PushDouble(m_Message, value);
         }
 
+        unsafe public int GetInt()
+        {
+            return Unmanaged.CommsMessage_t_PopInt(m_Message);
+        }
+
+        unsafe public double GetDouble()
+        {
+            return Unmanaged.CommsMessage_t_PopDouble(m_Message);
+        }
+
+        unsafe public string GetString()
+        {
+            return Unmanaged.CommsMessage_t_PopString(m_Message);
+        }
+
         unsafe public void Dispose([MarshalAs(UnmanagedType.U1)]Boolean disposing)
         {
             if (m_Message != null)

@@ -542,7 +542,7 @@ internal class Module
 
 	public unsafe static uint RobotVectorSize(std.q* f)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
+		ulong num = *(ulong*)f;
 		int result;
 		if (num == 0)
 		{
@@ -550,8 +550,8 @@ internal class Module
 		}
 		else
 		{
-			int num2 = *(int*)((ulong)f + 8L);
-			result = (num2 - (int)num >> 5);
+			ulong num2 = *(ulong*)((ulong)f + 8L);
+			result = (int)(num2 - num >> 5);
 		}
 		return (uint)result;
 	}
@@ -587,21 +587,21 @@ internal class Module
 
 	public unsafe static std.q.iterator* RobotVectorBegin(std.q* f, std.q.iterator* s)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
-		*(int*)s = (int)num;
+		ulong num = *(ulong*)f;
+		*(ulong*)s = num;
 		return s;
 	}
 
 	public unsafe static void DestroyRobotVector(std.q* f)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
+		ulong num = *(ulong*)f;
 		if (num != 0)
 		{
 			delete((void*)num);
 		}
-		*(int*)((long)f + 4L) = 0;
-		*(int*)((long)f + 8L) = 0;
-		*(int*)((long)f + 12L) = 0;
+		*(long*)f = 0;
+		*(long*)((long)f + 8L) = 0;
+		*(long*)((long)f + 16L) = 0;
 	}
 
 	public unsafe static std.r.iterator* MunitionVectorBegin(std.r* f, std.r.iterator* s)
@@ -631,7 +631,7 @@ internal class Module
 
 	public unsafe static Controller_t.SensedRobot_t* DerefRobotIterator(std.q.iterator* f)
 	{
-		return (Controller_t.SensedRobot_t*)(void*)(*(uint*)f);
+		return (Controller_t.SensedRobot_t*)(void*)(*(ulong*)f);
 	}
 
 	public unsafe static Controller_t.SensedMunition_t* DerefMunitionIterator(std.r.iterator* f)
@@ -666,8 +666,8 @@ internal class Module
 
 	public unsafe static std.q.iterator* AdvanceRobotIterator(std.q.iterator* f, int _Off)
 	{
-		int num = *(int*)f + _Off * 32;
-		*(int*)f = num;
+		long num = *(long*)f + _Off * 32;
+		*(long*)f = num;
 		return f;
 	}
 
