@@ -530,14 +530,14 @@ internal class Module
 
 	public unsafe static void TidyRobotVector(std.q* f)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
+		ulong num = *(ulong*)f;
 		if (num != 0)
 		{
 			delete((void*)num);
 		}
-		*(int*)((long)f + 4L) = 0;
-		*(int*)((long)f + 8L) = 0;
-		*(int*)((long)f + 12L) = 0;
+		*(long*)f = 0;
+		*(long*)((long)f + 8L) = 0;
+		*(long*)((long)f + 16L) = 0;
 	}
 
 	public unsafe static uint RobotVectorSize(std.q* f)
@@ -660,7 +660,7 @@ internal class Module
 	[SpecialName]
 	public unsafe static std.q.iterator* InitRobotIterator(std.q.iterator* f, Controller_t.SensedRobot_t* _Ptr)
 	{
-		*(int*)f = (int)_Ptr;
+		*(long*)f = (long)_Ptr;
 		return f;
 	}
 
@@ -673,7 +673,7 @@ internal class Module
 
 	public unsafe static Controller_t.SensedRobot_t* DerefRobotConstIterator(std.q.const_iterator* f)
 	{
-		return (Controller_t.SensedRobot_t*)(void*)(*(int*)f);
+		return (Controller_t.SensedRobot_t*)(void*)(*(ulong*)f);
 	}
 
 	[SpecialName]
@@ -698,7 +698,7 @@ internal class Module
 	[SpecialName]
 	public unsafe static std.q.const_iterator* InitRobotConstIterator(std.q.const_iterator* f, Controller_t.SensedRobot_t* _Ptr)
 	{
-		*(int*)f = (int)_Ptr;
+		*(long*)f = (long)_Ptr;
 		return f;
 	}
 
