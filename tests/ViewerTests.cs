@@ -38,6 +38,10 @@ namespace Tests
 			using (FormMain form = ConnectedForm(server, "Painted"))
 			using (Bitmap bitmap = new Bitmap(1000, 800))
 			{
+				// a second robot that bought no sensor: it has no beam to draw
+				Controller unequipped = new Controller();
+				unequipped.Connect("localhost", server.ControllerPort);
+				unequipped.EnterSimulation(unequipped.CreateRobot());
 				Invoke(form, "timerFetchData_Tick");
 				typeof(FormMain).GetField("m_renderOffset", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(form, new Point(500, 400));
 

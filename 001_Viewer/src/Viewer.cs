@@ -46,13 +46,22 @@ namespace Viewer
 			p[3].X = (int)(x + Math.Cos(m_orientation)*ROBOT_LENGTH/2 * renderScale + Math.Sin(m_orientation)*ROBOT_WIDTH/2 * renderScale);
 			p[3].Y = (int)(y + Math.Sin(m_orientation)*ROBOT_LENGTH/2 * renderScale - Math.Cos(m_orientation)*ROBOT_WIDTH/2 * renderScale);
 			g.DrawPolygon(Pens.DarkGreen, p);
-			g.DrawString(m_name + " (" + (int)m_health + ")", new Font("Verdana", (int)(renderScale / 2.5), FontStyle.Regular), Brushes.DarkGreen, (float)(x+renderScale), (float)(y-renderScale/2.5));
+			using (Font font = new Font("Verdana", (int)(renderScale / 2.5), FontStyle.Regular))
+			{
+				g.DrawString(m_name + " (" + (int)m_health + ")", font, Brushes.DarkGreen, (float)(x+renderScale), (float)(y-renderScale/2.5));
+			}
 
 			// Draw sensor beam
-			g.DrawPie(Pens.LightBlue, (float)(x-renderScale*m_sensorRange), (float)(y-renderScale*m_sensorRange), (float)(2*renderScale*m_sensorRange), (float)(2*renderScale*m_sensorRange), (float)((m_orientation+m_sensorOrientation-m_sensorBeamWidth/2)*180/Math.PI), (float)(m_sensorBeamWidth*180/Math.PI));
+			if (m_sensorRange > 0)
+			{
+				g.DrawPie(Pens.LightBlue, (float)(x-renderScale*m_sensorRange), (float)(y-renderScale*m_sensorRange), (float)(2*renderScale*m_sensorRange), (float)(2*renderScale*m_sensorRange), (float)((m_orientation+m_sensorOrientation-m_sensorBeamWidth/2)*180/Math.PI), (float)(m_sensorBeamWidth*180/Math.PI));
+			}
 
 			// Draw turret
-            g.DrawLine(new Pen(Brushes.Crimson, 2), x, y, (int)(x + Math.Cos(m_orientation + m_turretOrientation) * TURRET_LENGTH * renderScale), (int)(y + Math.Sin(m_orientation + m_turretOrientation) * TURRET_LENGTH * renderScale));
+            using (Pen turretPen = new Pen(Brushes.Crimson, 2))
+            {
+                g.DrawLine(turretPen, x, y, (int)(x + Math.Cos(m_orientation + m_turretOrientation) * TURRET_LENGTH * renderScale), (int)(y + Math.Sin(m_orientation + m_turretOrientation) * TURRET_LENGTH * renderScale));
+            }
 		}
 
 		public int ID
@@ -152,8 +161,10 @@ namespace Viewer
 			pf[3] = renderOffset;
 			pf[3].X -= (int)(renderScale * m_playingFieldWidth / 2);
 			pf[3].Y += (int)(renderScale * m_playingFieldHeight / 2);
-			Pen p = new Pen(Brushes.DarkBlue, 5);
-			g.DrawPolygon(p, pf);
+			using (Pen p = new Pen(Brushes.DarkBlue, 5))
+			{
+				g.DrawPolygon(p, pf);
+			}
 
 			foreach(Robot robot in m_robots)
 			{
