@@ -19,11 +19,12 @@ namespace CommsNet
                 throw new Exception("Could not connect to '" + hostName + "' on port " + port);
             }
 
-            Message hello = new Message();
-            Unmanaged.CommsMessage_t_PushString(hello.m_Message, m_Name);
-            hello.AddInt(m_Version);
-            SendMessage(eHello, hello).Dispose();
-            hello.Dispose();
+            using (Message hello = new Message())
+            {
+                Unmanaged.CommsMessage_t_PushString(hello.m_Message, m_Name);
+                hello.AddInt(m_Version);
+                SendMessage(eHello, hello).Dispose();
+            }
         }
 
         // Sends the message with messageID as its type and returns the server's reply
