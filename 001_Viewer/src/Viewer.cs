@@ -268,7 +268,11 @@ namespace Viewer
 
 		public System.Collections.Specialized.StringCollection GetQueuedMessages()
 		{
-			Message msg = base.SendMessage((int)EViewerMessageIDs.eGetQueuedMessages, new Message());
+			Message msg;
+			using (Message request = new Message())
+			{
+				msg = base.SendMessage((int)EViewerMessageIDs.eGetQueuedMessages, request);
+			}
 
 			System.Collections.Specialized.StringCollection returnStringCollection = new System.Collections.Specialized.StringCollection();
 			int count = msg.GetInt();
@@ -276,13 +280,18 @@ namespace Viewer
 			{
 				returnStringCollection.Add(msg.GetString());
 			}
+			msg.Dispose();
 
 			return returnStringCollection;
 		}
 
 		public Simulation GetSimulationState()
 		{
-			Message msg = base.SendMessage((int)EViewerMessageIDs.eGetSimulationState, new Message());
+			Message msg;
+			using (Message request = new Message())
+			{
+				msg = base.SendMessage((int)EViewerMessageIDs.eGetSimulationState, request);
+			}
 			Simulation simulation = new Simulation();
 
 			simulation.PlayingFieldWidth = msg.GetDouble();
@@ -318,6 +327,7 @@ namespace Viewer
 				Munition m = new Munition(positionX, positionY);
 				simulation.AddMunition(m);
 			}
+			msg.Dispose();
 
 			return simulation;
 		}
