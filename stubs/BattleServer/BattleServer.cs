@@ -133,6 +133,7 @@ namespace BattleServer
 				try
 				{
 					client = listener.AcceptTcpClient();
+					client.NoDelay = true;
 				}
 				catch (Exception)
 				{
