@@ -110,37 +110,37 @@ void ControllerNet_delete(void* memory)
 }
 
 // std::string::assign(const char*)
-std::string* gh(std::string* target, const char* text)
+std::string* StringAssign(std::string* target, const char* text)
 {
 	return &target->assign(text);
 }
 
 // Controller_t::Controller_t()
-Controller_t* gi(Controller_t* controller)
+Controller_t* ControllerConstruct(Controller_t* controller)
 {
 	return new (controller) Controller_t();
 }
 
 // std::string::~string()
-void gj(std::string* target)
+void StringDestruct(std::string* target)
 {
 	target->~basic_string();
 }
 
 // CommsClient_t::Connect(hostName, port)
-void gk(CommsClient_t* client, std::string* hostName, int port)
+void Connect(CommsClient_t* client, std::string* hostName, int port)
 {
 	client->Connect(*hostName, port);
 }
 
 // std::string::string()
-std::string* gl(std::string* target)
+std::string* StringConstruct(std::string* target)
 {
 	return new (target) std::string();
 }
 
 // Controller_t::GetPlayingFieldSize(length, width)
-void gm(Controller_t* controller, double* length, double* width)
+void GetPlayingFieldSize(Controller_t* controller, double* length, double* width)
 {
 	CommsMessage_t reply = controller->Request(Controller_t::eGetPlayingFieldSize, CommsMessage_t());
 	*length = reply.PopDouble();
@@ -148,73 +148,73 @@ void gm(Controller_t* controller, double* length, double* width)
 }
 
 // Controller_t::CreateRobot()
-int gn(Controller_t* controller)
+int CreateRobot(Controller_t* controller)
 {
 	return controller->Request(Controller_t::eCreateRobot, CommsMessage_t()).PopInt();
 }
 
 // Controller_t::SetName(robotID, name)
-void gp(Controller_t* controller, int robotID, std::string* name)
+void SetName(Controller_t* controller, int robotID, std::string* name)
 {
 	controller->SetString(Controller_t::eSetName, robotID, *name);
 }
 
 // Controller_t::SetOwner(robotID, owner)
-void gq(Controller_t* controller, int robotID, std::string* owner)
+void SetOwner(Controller_t* controller, int robotID, std::string* owner)
 {
 	controller->SetString(Controller_t::eSetOwner, robotID, *owner);
 }
 
 // Controller_t::GetMoney(robotID)
-int gs(Controller_t* controller, int robotID)
+int GetMoney(Controller_t* controller, int robotID)
 {
 	return controller->Request(Controller_t::eGetMoney, robotID).PopInt();
 }
 
 // Controller_t::PurchaseEngine(robotID, equipment)
-void gt(Controller_t* controller, int robotID, std::string* equipment)
+void PurchaseEngine(Controller_t* controller, int robotID, std::string* equipment)
 {
 	controller->SetString(Controller_t::ePurchaseEngine, robotID, *equipment);
 }
 
 // Controller_t::PurchaseSensor(robotID, equipment)
-void gu(Controller_t* controller, int robotID, std::string* equipment)
+void PurchaseSensor(Controller_t* controller, int robotID, std::string* equipment)
 {
 	controller->SetString(Controller_t::ePurchaseSensor, robotID, *equipment);
 }
 
 // Controller_t::PurchaseBattery(robotID, equipment)
-void gv(Controller_t* controller, int robotID, std::string* equipment)
+void PurchaseBattery(Controller_t* controller, int robotID, std::string* equipment)
 {
 	controller->SetString(Controller_t::ePurchaseBattery, robotID, *equipment);
 }
 
 // Controller_t::PurchaseTurret(robotID, equipment)
-void gw(Controller_t* controller, int robotID, std::string* equipment)
+void PurchaseTurret(Controller_t* controller, int robotID, std::string* equipment)
 {
 	controller->SetString(Controller_t::ePurchaseTurret, robotID, *equipment);
 }
 
 // Controller_t::PurchaseWeapon(robotID, equipment)
-void gx(Controller_t* controller, int robotID, std::string* equipment)
+void PurchaseWeapon(Controller_t* controller, int robotID, std::string* equipment)
 {
 	controller->SetString(Controller_t::ePurchaseWeapon, robotID, *equipment);
 }
 
 // Controller_t::PurchaseSolarPanel(robotID, equipment)
-void gy(Controller_t* controller, int robotID, std::string* equipment)
+void PurchaseSolarPanel(Controller_t* controller, int robotID, std::string* equipment)
 {
 	controller->SetString(Controller_t::ePurchaseSolarPanel, robotID, *equipment);
 }
 
 // Controller_t::EnterSimulation(robotID)
-void gz(Controller_t* controller, int robotID)
+void EnterSimulation(Controller_t* controller, int robotID)
 {
 	controller->Request(Controller_t::eEnterSimulation, robotID);
 }
 
 // Controller_t::GetPosition(robotID), returned in result
-Vec_t* hb(Controller_t* controller, Vec_t* result, int robotID)
+Vec_t* GetPosition(Controller_t* controller, Vec_t* result, int robotID)
 {
 	CommsMessage_t reply = controller->Request(Controller_t::eGetPosition, robotID);
 	result->x = reply.PopDouble();
@@ -223,49 +223,49 @@ Vec_t* hb(Controller_t* controller, Vec_t* result, int robotID)
 }
 
 // Controller_t::GetOrientation(robotID)
-double hc(Controller_t* controller, int robotID)
+double GetOrientation(Controller_t* controller, int robotID)
 {
 	return controller->Request(Controller_t::eGetOrientation, robotID).PopDouble();
 }
 
 // Controller_t::SetDesiredOrientation(robotID, orientation)
-void hd(Controller_t* controller, int robotID, double orientation)
+void SetDesiredOrientation(Controller_t* controller, int robotID, double orientation)
 {
 	controller->SetDouble(Controller_t::eSetDesiredOrientation, robotID, orientation);
 }
 
 // Controller_t::SetThrottle(robotID, throttle)
-void he(Controller_t* controller, int robotID, double throttle)
+void SetThrottle(Controller_t* controller, int robotID, double throttle)
 {
 	controller->SetDouble(Controller_t::eSetThrottle, robotID, throttle);
 }
 
 // Controller_t::GetSensorOrientation(robotID)
-double hf(Controller_t* controller, int robotID)
+double GetSensorOrientation(Controller_t* controller, int robotID)
 {
 	return controller->Request(Controller_t::eGetSensorOrientation, robotID).PopDouble();
 }
 
 // Controller_t::SetDesiredSensorOrientation(robotID, orientation)
-void hg(Controller_t* controller, int robotID, double orientation)
+void SetDesiredSensorOrientation(Controller_t* controller, int robotID, double orientation)
 {
 	controller->SetDouble(Controller_t::eSetDesiredSensorOrientation, robotID, orientation);
 }
 
 // Controller_t::GetWeaponCharge(robotID)
-double hi(Controller_t* controller, int robotID)
+double GetWeaponCharge(Controller_t* controller, int robotID)
 {
 	return controller->Request(Controller_t::eGetWeaponCharge, robotID).PopDouble();
 }
 
 // Controller_t::FireWeapon(robotID)
-void hl(Controller_t* controller, int robotID)
+void FireWeapon(Controller_t* controller, int robotID)
 {
 	controller->Request(Controller_t::eFireWeapon, robotID);
 }
 
 // Controller_t::GetSensedRobots(robotID), returned in result
-std::vector<Controller_t::SensedRobot_t>* kd(Controller_t* controller, std::vector<Controller_t::SensedRobot_t>* result, int robotID)
+std::vector<Controller_t::SensedRobot_t>* GetSensedRobots(Controller_t* controller, std::vector<Controller_t::SensedRobot_t>* result, int robotID)
 {
 	new (result) std::vector<Controller_t::SensedRobot_t>();
 	CommsMessage_t reply = controller->Request(Controller_t::eGetSensedRobots, robotID);

@@ -9,41 +9,41 @@ internal class Module
 {
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.g* gh(std.g* p0, sbyte* p1);
+	public unsafe static extern std.g* StringAssign(std.g* target, sbyte* text);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern Controller_t* gi(Controller_t* p0);
+	public unsafe static extern Controller_t* ControllerConstruct(Controller_t* controller);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void* @new(uint p0);
+	public unsafe static extern void* @new(uint size);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void delete(void* p0);
+	public unsafe static extern void delete(void* memory);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
+	public unsafe static extern void __CxxUnregisterExceptionObject(void* exceptionObject, int frameCookie);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
+	public unsafe static extern int __CxxRegisterExceptionObject(void* exceptionObject, void* registrationNode);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gj(std.g* p0);
+	public unsafe static extern void StringDestruct(std.g* target);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gk(CommsClient_t* p0, std.g* p1, int p2);
+	public unsafe static extern void Connect(CommsClient_t* client, std.g* hostName, int port);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern std.g* gl(std.g* p0);
+	public unsafe static extern std.g* StringConstruct(std.g* target);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -51,19 +51,19 @@ internal class Module
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int __CxxDetectRethrow(void* p0);
+	public unsafe static extern int __CxxDetectRethrow(void* exceptionObject);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
+	public unsafe static extern int __CxxExceptionFilter(void* exceptionPointers, void* type, int catchableTypeCount, void* catchableTypeArray);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gm(Controller_t* p0, double* p1, double* p2);
+	public unsafe static extern void GetPlayingFieldSize(Controller_t* controller, double* length, double* width);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int gn(Controller_t* p0);
+	public unsafe static extern int CreateRobot(Controller_t* controller);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -71,11 +71,11 @@ internal class Module
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gp(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void SetName(Controller_t* controller, int robotID, std.g* name);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gq(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void SetOwner(Controller_t* controller, int robotID, std.g* owner);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -83,35 +83,35 @@ internal class Module
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int gs(Controller_t* p0, int p1);
+	public unsafe static extern int GetMoney(Controller_t* controller, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gt(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void PurchaseEngine(Controller_t* controller, int robotID, std.g* equipment);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gu(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void PurchaseSensor(Controller_t* controller, int robotID, std.g* equipment);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gv(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void PurchaseBattery(Controller_t* controller, int robotID, std.g* equipment);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gw(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void PurchaseTurret(Controller_t* controller, int robotID, std.g* equipment);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gx(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void PurchaseWeapon(Controller_t* controller, int robotID, std.g* equipment);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gy(Controller_t* p0, int p1, std.g* p2);
+	public unsafe static extern void PurchaseSolarPanel(Controller_t* controller, int robotID, std.g* equipment);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void gz(Controller_t* p0, int p1);
+	public unsafe static extern void EnterSimulation(Controller_t* controller, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -119,27 +119,27 @@ internal class Module
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern Vec_t* hb(Controller_t* p0, Vec_t* p1, int p2);
+	public unsafe static extern Vec_t* GetPosition(Controller_t* controller, Vec_t* result, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern double hc(Controller_t* p0, int p1);
+	public unsafe static extern double GetOrientation(Controller_t* controller, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hd(Controller_t* p0, int p1, double p2);
+	public unsafe static extern void SetDesiredOrientation(Controller_t* controller, int robotID, double orientation);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void he(Controller_t* p0, int p1, double p2);
+	public unsafe static extern void SetThrottle(Controller_t* controller, int robotID, double throttle);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern double hf(Controller_t* p0, int p1);
+	public unsafe static extern double GetSensorOrientation(Controller_t* controller, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hg(Controller_t* p0, int p1, double p2);
+	public unsafe static extern void SetDesiredSensorOrientation(Controller_t* controller, int robotID, double orientation);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -147,7 +147,7 @@ internal class Module
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern double hi(Controller_t* p0, int p1);
+	public unsafe static extern double GetWeaponCharge(Controller_t* controller, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
@@ -159,340 +159,340 @@ internal class Module
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hl(Controller_t* p0, int p1);
+	public unsafe static extern void FireWeapon(Controller_t* controller, int robotID);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hm(std.z* p0);
+	public unsafe static extern void WideStreamBufferLock(std.z* buffer);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.z* hn(std.am* p0);
+	public unsafe static extern std.z* GetWideStreamBuffer(std.am* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ho(std.u* p0);
+	public unsafe static extern void StreamBufferLock(std.u* buffer);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.u* hp(std.al* p0);
+	public unsafe static extern std.u* GetStreamBuffer(std.al* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hq(std.z* p0);
+	public unsafe static extern void WideStreamBufferUnlock(std.z* buffer);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hr(std.u* p0);
+	public unsafe static extern void StreamBufferUnlock(std.u* buffer);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hs(std._Lockit* p0);
+	public unsafe static extern void LockitDestruct(std._Lockit* lockit);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ht(std.locale.facet* p0);
+	public unsafe static extern void FacetIncref(std.locale.facet* facet);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void hu(std.locale.facet* p0);
+	public unsafe static extern void FacetDecref(std.locale.facet* facet);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	[SpecialName]
-	public unsafe static extern bad_cast* hv(bad_cast* p0, sbyte* p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint hw(std.locale.facet** p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale.facet* hx(std.locale* p0, uint p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint hy(std.locale.id* p0);
+	public unsafe static extern void _CxxThrowException(void* throwObject, _s__ThrowInfo* throwInfo);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern std._Lockit* hz(std._Lockit* p0, int p1);
+	public unsafe static extern bad_cast* BadCastConstruct(bad_cast* target, sbyte* message);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint ia(std.locale.facet** p0);
+	public unsafe static extern uint GetCategory(std.locale.facet** facet);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.g* ib(std.g* p0, std.g* p1);
+	public unsafe static extern std.locale.facet* GetFacet(std.locale* locale, uint index);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	[SpecialName]
-	public unsafe static extern std.g* gl(std.g* p0, std.g* p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	[SpecialName]
-	public unsafe static extern std.g* gl(std.g* p0, sbyte* p1);
+	public unsafe static extern uint GetIdIndex(std.locale.id* id);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern std.g* gl(std.g* p0, uint p1, sbyte p2);
+	public unsafe static extern std._Lockit* LockitConstruct(std._Lockit* lockit, int kind);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.g* ib(std.g* p0, sbyte* p1);
+	public unsafe static extern uint GetWideCategory(std.locale.facet** facet);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.g* ib(std.g* p0, sbyte p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ic(std.ag* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.ag* ie(std.ag* p0, std.ag* p1);
+	public unsafe static extern std.g* StringAppend(std.g* target, std.g* right);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern std.ag* ig(std.ag* p0, std.ag* p1);
+	public unsafe static extern std.g* StringConstruct(std.g* target, std.g* source);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern std.ag* ig(std.ag* p0, ushort* p1);
+	public unsafe static extern std.g* StringConstruct(std.g* target, sbyte* text);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[SpecialName]
-	public unsafe static extern std.ag* ig(std.ag* p0, uint p1, ushort p2);
+	public unsafe static extern std.g* StringConstruct(std.g* target, uint count, sbyte ch);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.ag* ie(std.ag* p0, ushort* p1);
+	public unsafe static extern std.g* StringAppend(std.g* target, sbyte* text);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.ag* ie(std.ag* p0, ushort p1);
+	public unsafe static extern std.g* StringAppend(std.g* target, sbyte ch);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.m* ih(std.m* p0);
+	public unsafe static extern void WideStringDestruct(std.ag* target);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.m* ii(std.am* p0);
+	public unsafe static extern std.ag* WideStringAppend(std.ag* target, std.ag* right);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool ij(std.ios_base* p0);
+	[SpecialName]
+	public unsafe static extern std.ag* WideStringConstruct(std.ag* target, std.ag* source);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ik(std.m* p0);
+	[SpecialName]
+	public unsafe static extern std.ag* WideStringConstruct(std.ag* target, ushort* text);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	public static extern bool il();
+	[SpecialName]
+	public unsafe static extern std.ag* WideStringConstruct(std.ag* target, uint count, ushort ch);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool im(std.o* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
+	public unsafe static extern std.ag* WideStringAppend(std.ag* target, ushort* text);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool io(std.p* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
+	public unsafe static extern std.ag* WideStringAppend(std.ag* target, ushort ch);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.n* ip(std.n* p0);
+	public unsafe static extern std.m* WideFlush(std.m* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.n* iq(std.al* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void ir(std.n* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int it(std.ios_base* p0, int p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void iu(std.al* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int iv(std.u* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.g* iw(std.g* p0, uint p1, sbyte p2);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern sbyte ix(int* p0);
+	public unsafe static extern std.m* GetWideTie(std.am* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool iy(std.j* p0, short p1, sbyte p2);
+	public unsafe static extern bool IsGood(std.ios_base* stream);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void WideOutputSuffix(std.m* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool iz(int* p0, int* p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int ja(std.u* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint jb(std.g* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int it(std.ios_base* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.g* jc(std.g* p0, uint p1, uint p2);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void jd(std.locale* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.locale* je(std.ios_base* p0, std.locale* p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint jf(std.g* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int jg(std.u* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int jh(sbyte* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern sbyte* ji(std.g* p0, uint p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern sbyte jj(std.al* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int jk(std.u* p0, sbyte p1);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern int jl(std.ios_base* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern void jm(std.am* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort jn(std.z* p0);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.ag* jo(std.ag* p0, uint p1, ushort p2);
-
-	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
-	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort jp(ushort* p0);
+	public static extern bool UncaughtException();
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool jq(std.k* p0, short p1, ushort p2);
+	public unsafe static extern bool InputPrefix(std.o* stream, [MarshalAs(UnmanagedType.U1)] bool noSkip);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static extern bool jr(ushort* p0, ushort* p1);
+	public unsafe static extern bool WideInputPrefix(std.p* stream, [MarshalAs(UnmanagedType.U1)] bool noSkip);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort js(std.z* p0);
+	public unsafe static extern std.n* Flush(std.n* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint jt(std.ag* p0);
+	public unsafe static extern std.n* GetTie(std.al* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.ag* ju(std.ag* p0, uint p1, uint p2);
+	public unsafe static extern void OutputSuffix(std.n* stream);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern uint jv(std.ag* p0);
+	public unsafe static extern int Flags(std.ios_base* stream, int flags);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort jw(std.z* p0);
+	public unsafe static extern void SetState(std.al* stream, int state, [MarshalAs(UnmanagedType.U1)] bool reraise);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort jx(ushort* p0);
+	public unsafe static extern int PubSync(std.u* buffer);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort* jy(std.ag* p0, uint p1);
+	public unsafe static extern std.g* StringAppendRepeated(std.g* target, uint count, sbyte ch);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort jz(std.am* p0);
+	public unsafe static extern sbyte ToCharType(int* value);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort ka(std.z* p0, ushort p1);
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool CtypeIs(std.j* ctype, short mask, sbyte ch);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern sbyte kb(std.al* p0, sbyte p1);
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool EqualIntType(int* left, int* right);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern ushort kc(std.am* p0, sbyte p1);
+	public unsafe static extern int StreamBufferGetChar(std.u* buffer);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.q* kd(Controller_t* p0, std.q* p1, int p2);
+	public unsafe static extern uint StringSize(std.g* target);
 
 	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
 	[SuppressUnmanagedCodeSecurity]
-	public unsafe static extern std.r* ke(Controller_t* p0, std.r* p1, int p2);
+	public unsafe static extern int Flags(std.ios_base* stream);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern std.g* StringErase(std.g* target, uint offset, uint count);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void LocaleDestruct(std.locale* locale);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern std.locale* GetLocale(std.ios_base* stream, std.locale* result);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern uint StringLength(std.g* target);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern int StreamBufferBumpChar(std.u* buffer);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern int CharLength(sbyte* text);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern sbyte* StringAt(std.g* target, uint offset);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern sbyte GetFill(std.al* stream);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern int StreamBufferPutChar(std.u* buffer, sbyte ch);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern int GetWidth(std.ios_base* stream);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern void WideSetState(std.am* stream, int state, [MarshalAs(UnmanagedType.U1)] bool reraise);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideStreamBufferGetChar(std.z* buffer);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern std.ag* WideStringAppendRepeated(std.ag* target, uint count, ushort ch);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideToCharType(ushort* value);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool WideCtypeIs(std.k* ctype, short mask, ushort ch);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	public unsafe static extern bool WideEqualIntType(ushort* left, ushort* right);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideStreamBufferBumpChar(std.z* buffer);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern uint WideStringSize(std.ag* target);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern std.ag* WideStringErase(std.ag* target, uint offset, uint count);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern uint WideStringLength(std.ag* target);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideStreamBufferNextChar(std.z* buffer);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideToIntType(ushort* value);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort* WideStringAt(std.ag* target, uint offset);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort GetWideFill(std.am* stream);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideStreamBufferPutChar(std.z* buffer, ushort ch);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern sbyte Widen(std.al* stream, sbyte ch);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern ushort WideWiden(std.am* stream, sbyte ch);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern std.q* GetSensedRobots(Controller_t* controller, std.q* result, int robotID);
+
+	[DllImport("ControllerNet.dll", CallingConvention = CallingConvention.Cdecl, CharSet = CharSet.Ansi, ExactSpelling = true, PreserveSig = true)]
+	[SuppressUnmanagedCodeSecurity]
+	public unsafe static extern std.r* GetSensedMunitions(Controller_t* controller, std.r* result, int robotID);
 
 	public unsafe static void MarshalString(string s, std.g* os)
 	{
 		sbyte* ptr = (sbyte*)(void*)Marshal.StringToHGlobalAnsi(s);
-		Module.gh(os, ptr);
+		Module.StringAssign(os, ptr);
 		IntPtr intPtr = default(IntPtr);
 		intPtr = new IntPtr((void*)ptr);
 		Marshal.FreeHGlobal(intPtr);

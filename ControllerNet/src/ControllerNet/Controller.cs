@@ -20,15 +20,15 @@ public partial class Controller
 	public unsafe void Connect(string hostName, int port)
 	{
 		std.g host;
-		Module.gl(&host);
+		Module.StringConstruct(&host);
 		try
 		{
 			Module.MarshalString(hostName, &host);
-			Module.gk((CommsClient_t*)m_Controller, &host, port);
+			Module.Connect((CommsClient_t*)m_Controller, &host, port);
 		}
 		finally
 		{
-			Module.gj(&host);
+			Module.StringDestruct(&host);
 		}
 		if (*(int*)m_Controller < 0)
 		{
@@ -40,121 +40,121 @@ public partial class Controller
 	{
 		fixed (double* lengthPointer = &length, widthPointer = &width)
 		{
-			Module.gm(m_Controller, lengthPointer, widthPointer);
+			Module.GetPlayingFieldSize(m_Controller, lengthPointer, widthPointer);
 		}
 		CheckConnection();
 	}
 
 	public unsafe int CreateRobot()
 	{
-		int robotID = Module.gn(m_Controller);
+		int robotID = Module.CreateRobot(m_Controller);
 		CheckConnection();
 		return robotID;
 	}
 
 	public unsafe void SetName(int robotID, string name)
 	{
-		CallWithString(Module.gp, robotID, name);
+		CallWithString(Module.SetName, robotID, name);
 	}
 
 	public unsafe void SetOwner(int robotID, string owner)
 	{
-		CallWithString(Module.gq, robotID, owner);
+		CallWithString(Module.SetOwner, robotID, owner);
 	}
 
 	public unsafe int GetMoney(int robotID)
 	{
-		int money = Module.gs(m_Controller, robotID);
+		int money = Module.GetMoney(m_Controller, robotID);
 		CheckConnection();
 		return money;
 	}
 
 	public unsafe void PurchaseEngine(int robotID, string equipment)
 	{
-		CallWithString(Module.gt, robotID, equipment);
+		CallWithString(Module.PurchaseEngine, robotID, equipment);
 	}
 
 	public unsafe void PurchaseSensor(int robotID, string equipment)
 	{
-		CallWithString(Module.gu, robotID, equipment);
+		CallWithString(Module.PurchaseSensor, robotID, equipment);
 	}
 
 	public unsafe void PurchaseBattery(int robotID, string equipment)
 	{
-		CallWithString(Module.gv, robotID, equipment);
+		CallWithString(Module.PurchaseBattery, robotID, equipment);
 	}
 
 	public unsafe void PurchaseTurret(int robotID, string equipment)
 	{
-		CallWithString(Module.gw, robotID, equipment);
+		CallWithString(Module.PurchaseTurret, robotID, equipment);
 	}
 
 	public unsafe void PurchaseWeapon(int robotID, string equipment)
 	{
-		CallWithString(Module.gx, robotID, equipment);
+		CallWithString(Module.PurchaseWeapon, robotID, equipment);
 	}
 
 	public unsafe void PurchaseSolarPanel(int robotID, string equipment)
 	{
-		CallWithString(Module.gy, robotID, equipment);
+		CallWithString(Module.PurchaseSolarPanel, robotID, equipment);
 	}
 
 	public unsafe void EnterSimulation(int robotID)
 	{
-		Module.gz(m_Controller, robotID);
+		Module.EnterSimulation(m_Controller, robotID);
 		CheckConnection();
 	}
 
 	public unsafe Vec GetPosition(int robotID)
 	{
 		Vec_t position;
-		Module.hb(m_Controller, &position, robotID);
+		Module.GetPosition(m_Controller, &position, robotID);
 		CheckConnection();
 		return new Vec(position.x, position.y);
 	}
 
 	public unsafe double GetOrientation(int robotID)
 	{
-		double orientation = Module.hc(m_Controller, robotID);
+		double orientation = Module.GetOrientation(m_Controller, robotID);
 		CheckConnection();
 		return orientation;
 	}
 
 	public unsafe void SetDesiredOrientation(int robotID, double orientation)
 	{
-		Module.hd(m_Controller, robotID, orientation);
+		Module.SetDesiredOrientation(m_Controller, robotID, orientation);
 		CheckConnection();
 	}
 
 	public unsafe void SetThrottle(int robotID, double throttle)
 	{
-		Module.he(m_Controller, robotID, throttle);
+		Module.SetThrottle(m_Controller, robotID, throttle);
 		CheckConnection();
 	}
 
 	public unsafe double GetSensorOrientation(int robotID)
 	{
-		double orientation = Module.hf(m_Controller, robotID);
+		double orientation = Module.GetSensorOrientation(m_Controller, robotID);
 		CheckConnection();
 		return orientation;
 	}
 
 	public unsafe void SetDesiredSensorOrientation(int robotID, double orientation)
 	{
-		Module.hg(m_Controller, robotID, orientation);
+		Module.SetDesiredSensorOrientation(m_Controller, robotID, orientation);
 		CheckConnection();
 	}
 
 	public unsafe double GetWeaponCharge(int robotID)
 	{
-		double charge = Module.hi(m_Controller, robotID);
+		double charge = Module.GetWeaponCharge(m_Controller, robotID);
 		CheckConnection();
 		return charge;
 	}
 
 	public unsafe void FireWeapon(int robotID)
 	{
-		Module.hl(m_Controller, robotID);
+		Module.FireWeapon(m_Controller, robotID);
 		CheckConnection();
 	}
 
@@ -163,7 +163,7 @@ public partial class Controller
 	{
 		ArrayList sensedRobots = new ArrayList();
 		std.q robots;
-		Module.kd(m_Controller, &robots, robotID);
+		Module.GetSensedRobots(m_Controller, &robots, robotID);
 		try
 		{
 			std.q.iterator iterator;
@@ -191,7 +191,7 @@ public partial class Controller
 	private unsafe void CallWithString(StringCall call, int robotID, string text)
 	{
 		std.g nativeText;
-		Module.gl(&nativeText);
+		Module.StringConstruct(&nativeText);
 		try
 		{
 			Module.MarshalString(text, &nativeText);
@@ -199,7 +199,7 @@ public partial class Controller
 		}
 		finally
 		{
-			Module.gj(&nativeText);
+			Module.StringDestruct(&nativeText);
 		}
 		CheckConnection();
 	}

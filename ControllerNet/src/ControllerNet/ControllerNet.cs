@@ -129,7 +129,7 @@ public partial class Controller
 		Controller_t * controller;
 		try
 		{
-			controller = memory != null ? Module.gi(memory) : null;
+			controller = memory != null ? Module.ControllerConstruct(memory) : null;
 			constructed = true;
 		}
 		finally
