@@ -493,220 +493,213 @@ internal class Module
 	{
 		sbyte* ptr = (sbyte*)(void*)Marshal.StringToHGlobalAnsi(s);
 		Module.StringAssign(os, ptr);
-		IntPtr intPtr = default(IntPtr);
-		intPtr = new IntPtr((void*)ptr);
-		Marshal.FreeHGlobal(intPtr);
+		Marshal.FreeHGlobal(new IntPtr(ptr));
 	}
 
 	[SpecialName]
-	public unsafe static std.c* CopyConstruct(std.c* f, std.c* other)
+	public unsafe static std.c* CopyConstruct(std.c* allocator, std.c* other)
 	{
-		return f;
+		return allocator;
 	}
 
 	[SpecialName]
-	public unsafe static std.e* CopyConstruct(std.e* f, std.e* other)
+	public unsafe static std.e* CopyConstruct(std.e* allocator, std.e* other)
 	{
-		return f;
+		return allocator;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static bool IsSentryOk(std.m.sentry* f)
+	public unsafe static bool IsSentryOk(std.m.sentry* sentry)
 	{
-		return *(byte*)((ulong)f + 4L) != 0;
+		return *((byte*)sentry + 4) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static bool IsSentryOk(std.o.sentry* f)
+	public unsafe static bool IsSentryOk(std.o.sentry* sentry)
 	{
-		return *(byte*)((ulong)f + 4L) != 0;
+		return *((byte*)sentry + 4) != 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static bool IsSentryOk(std.p.sentry* f)
+	public unsafe static bool IsSentryOk(std.p.sentry* sentry)
 	{
-		return *(byte*)((ulong)f + 4L) != 0;
+		return *((byte*)sentry + 4) != 0;
 	}
 
-	public unsafe static void TidyRobotVector(std.q* f)
+	public unsafe static void TidyRobotVector(std.q* vector)
 	{
-		ulong num = *(ulong*)f;
-		if (num != 0)
+		ulong first = *(ulong*)vector;
+		if (first != 0)
 		{
-			delete((void*)num);
+			delete((void*)first);
 		}
-		*(long*)f = 0;
-		*(long*)((long)f + 8L) = 0;
-		*(long*)((long)f + 16L) = 0;
+		*(long*)vector = 0;
+		*(long*)((byte*)vector + 8) = 0;
+		*(long*)((byte*)vector + 16) = 0;
 	}
 
-	public unsafe static uint RobotVectorSize(std.q* f)
+	public unsafe static uint RobotVectorSize(std.q* vector)
 	{
-		ulong num = *(ulong*)f;
+		ulong first = *(ulong*)vector;
 		int result;
-		if (num == 0)
+		if (first == 0)
 		{
 			result = 0;
 		}
 		else
 		{
-			ulong num2 = *(ulong*)((ulong)f + 8L);
-			result = (int)(num2 - num >> 5);
+			ulong last = *(ulong*)((byte*)vector + 8);
+			result = (int)(last - first >> 5);
 		}
 		return (uint)result;
 	}
 
-	public unsafe static void TidyMunitionVector(std.r* f)
+	public unsafe static void TidyMunitionVector(std.r* vector)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
-		if (num != 0)
+		uint first = *(uint*)((byte*)vector + 4);
+		if (first != 0)
 		{
-			delete((void*)num);
+			delete((void*)first);
 		}
-		*(int*)((long)f + 4L) = 0;
-		*(int*)((long)f + 8L) = 0;
-		*(int*)((long)f + 12L) = 0;
+		*(int*)((byte*)vector + 4) = 0;
+		*(int*)((byte*)vector + 8) = 0;
+		*(int*)((byte*)vector + 12) = 0;
 	}
 
-	public unsafe static uint MunitionVectorSize(std.r* f)
+	public unsafe static uint MunitionVectorSize(std.r* vector)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
+		uint first = *(uint*)((byte*)vector + 4);
 		int result;
-		if (num == 0)
+		if (first == 0)
 		{
 			result = 0;
 		}
 		else
 		{
-			int num2 = *(int*)((ulong)f + 8L);
-			int num3 = (num2 - (int)num) / 24;
-			result = num3;
+			int last = *(int*)((byte*)vector + 8);
+			result = (last - (int)first) / sizeof(Controller_t.SensedMunition_t);
 		}
 		return (uint)result;
 	}
 
-	public unsafe static std.q.iterator* RobotVectorBegin(std.q* f, std.q.iterator* s)
+	public unsafe static std.q.iterator* RobotVectorBegin(std.q* vector, std.q.iterator* result)
 	{
-		ulong num = *(ulong*)f;
-		*(ulong*)s = num;
-		return s;
+		*(ulong*)result = *(ulong*)vector;
+		return result;
 	}
 
-	public unsafe static void DestroyRobotVector(std.q* f)
+	public unsafe static void DestroyRobotVector(std.q* vector)
 	{
-		ulong num = *(ulong*)f;
-		if (num != 0)
+		ulong first = *(ulong*)vector;
+		if (first != 0)
 		{
-			delete((void*)num);
+			delete((void*)first);
 		}
-		*(long*)f = 0;
-		*(long*)((long)f + 8L) = 0;
-		*(long*)((long)f + 16L) = 0;
+		*(long*)vector = 0;
+		*(long*)((byte*)vector + 8) = 0;
+		*(long*)((byte*)vector + 16) = 0;
 	}
 
-	public unsafe static std.r.iterator* MunitionVectorBegin(std.r* f, std.r.iterator* s)
+	public unsafe static std.r.iterator* MunitionVectorBegin(std.r* vector, std.r.iterator* result)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
-		*(int*)s = (int)num;
-		return s;
+		*(uint*)result = *(uint*)((byte*)vector + 4);
+		return result;
 	}
 
-	public unsafe static void DestroyMunitionVector(std.r* f)
+	public unsafe static void DestroyMunitionVector(std.r* vector)
 	{
-		uint num = *(uint*)((ulong)f + 4L);
-		if (num != 0)
+		uint first = *(uint*)((byte*)vector + 4);
+		if (first != 0)
 		{
-			delete((void*)num);
+			delete((void*)first);
 		}
-		*(int*)((long)f + 4L) = 0;
-		*(int*)((long)f + 8L) = 0;
-		*(int*)((long)f + 12L) = 0;
+		*(int*)((byte*)vector + 4) = 0;
+		*(int*)((byte*)vector + 8) = 0;
+		*(int*)((byte*)vector + 12) = 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
-	public unsafe static bool IsSentryOk(std.n.sentry* f)
+	public unsafe static bool IsSentryOk(std.n.sentry* sentry)
 	{
-		return *(byte*)((ulong)f + 4L) != 0;
+		return *((byte*)sentry + 4) != 0;
 	}
 
-	public unsafe static Controller_t.SensedRobot_t* DerefRobotIterator(std.q.iterator* f)
+	public unsafe static Controller_t.SensedRobot_t* DerefRobotIterator(std.q.iterator* iterator)
 	{
-		return (Controller_t.SensedRobot_t*)(void*)(*(ulong*)f);
+		return (Controller_t.SensedRobot_t*)(*(ulong*)iterator);
 	}
 
-	public unsafe static Controller_t.SensedMunition_t* DerefMunitionIterator(std.r.iterator* f)
+	public unsafe static Controller_t.SensedMunition_t* DerefMunitionIterator(std.r.iterator* iterator)
 	{
-		return (Controller_t.SensedMunition_t*)(void*)(*(uint*)f);
+		return (Controller_t.SensedMunition_t*)(*(uint*)iterator);
 	}
 
-	public unsafe static void DestroyRobotRange(std.q* f, Controller_t.SensedRobot_t* _First, Controller_t.SensedRobot_t* _Last)
+	public unsafe static void DestroyRobotRange(std.q* vector, Controller_t.SensedRobot_t* _First, Controller_t.SensedRobot_t* _Last)
 	{
 	}
 
-	public unsafe static void DeallocateRobots(std.ap* f, Controller_t.SensedRobot_t* _Ptr, uint count)
+	public unsafe static void DeallocateRobots(std.ap* allocator, Controller_t.SensedRobot_t* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
-	public unsafe static void DestroyMunitionRange(std.r* f, Controller_t.SensedMunition_t* _First, Controller_t.SensedMunition_t* _Last)
+	public unsafe static void DestroyMunitionRange(std.r* vector, Controller_t.SensedMunition_t* _First, Controller_t.SensedMunition_t* _Last)
 	{
 	}
 
-	public unsafe static void DeallocateMunitions(std.aq* f, Controller_t.SensedMunition_t* _Ptr, uint count)
+	public unsafe static void DeallocateMunitions(std.aq* allocator, Controller_t.SensedMunition_t* _Ptr, uint count)
 	{
 		delete((void*)_Ptr);
 	}
 
 	[SpecialName]
-	public unsafe static std.q.iterator* InitRobotIterator(std.q.iterator* f, Controller_t.SensedRobot_t* _Ptr)
+	public unsafe static std.q.iterator* InitRobotIterator(std.q.iterator* iterator, Controller_t.SensedRobot_t* _Ptr)
 	{
-		*(long*)f = (long)_Ptr;
-		return f;
+		*(long*)iterator = (long)_Ptr;
+		return iterator;
 	}
 
-	public unsafe static std.q.iterator* AdvanceRobotIterator(std.q.iterator* f, int _Off)
+	public unsafe static std.q.iterator* AdvanceRobotIterator(std.q.iterator* iterator, int _Off)
 	{
-		long num = *(long*)f + _Off * 32;
-		*(long*)f = num;
-		return f;
+		*(long*)iterator += _Off * sizeof(Controller_t.SensedRobot_t);
+		return iterator;
 	}
 
-	public unsafe static Controller_t.SensedRobot_t* DerefRobotConstIterator(std.q.const_iterator* f)
+	public unsafe static Controller_t.SensedRobot_t* DerefRobotConstIterator(std.q.const_iterator* iterator)
 	{
-		return (Controller_t.SensedRobot_t*)(void*)(*(ulong*)f);
-	}
-
-	[SpecialName]
-	public unsafe static std.r.iterator* InitMunitionIterator(std.r.iterator* f, Controller_t.SensedMunition_t* _Ptr)
-	{
-		*(int*)f = (int)_Ptr;
-		return f;
-	}
-
-	public unsafe static std.r.iterator* AdvanceMunitionIterator(std.r.iterator* f, int _Off)
-	{
-		int num = *(int*)f + _Off * 24;
-		*(int*)f = num;
-		return f;
-	}
-
-	public unsafe static Controller_t.SensedMunition_t* DerefMunitionConstIterator(std.r.const_iterator* f)
-	{
-		return (Controller_t.SensedMunition_t*)(void*)(*(int*)f);
+		return (Controller_t.SensedRobot_t*)(*(ulong*)iterator);
 	}
 
 	[SpecialName]
-	public unsafe static std.q.const_iterator* InitRobotConstIterator(std.q.const_iterator* f, Controller_t.SensedRobot_t* _Ptr)
+	public unsafe static std.r.iterator* InitMunitionIterator(std.r.iterator* iterator, Controller_t.SensedMunition_t* _Ptr)
 	{
-		*(long*)f = (long)_Ptr;
-		return f;
+		*(int*)iterator = (int)_Ptr;
+		return iterator;
+	}
+
+	public unsafe static std.r.iterator* AdvanceMunitionIterator(std.r.iterator* iterator, int _Off)
+	{
+		*(int*)iterator += _Off * sizeof(Controller_t.SensedMunition_t);
+		return iterator;
+	}
+
+	public unsafe static Controller_t.SensedMunition_t* DerefMunitionConstIterator(std.r.const_iterator* iterator)
+	{
+		return (Controller_t.SensedMunition_t*)(*(int*)iterator);
 	}
 
 	[SpecialName]
-	public unsafe static std.r.const_iterator* InitMunitionConstIterator(std.r.const_iterator* f, Controller_t.SensedMunition_t* _Ptr)
+	public unsafe static std.q.const_iterator* InitRobotConstIterator(std.q.const_iterator* iterator, Controller_t.SensedRobot_t* _Ptr)
 	{
-		*(int*)f = (int)_Ptr;
-		return f;
+		*(long*)iterator = (long)_Ptr;
+		return iterator;
+	}
+
+	[SpecialName]
+	public unsafe static std.r.const_iterator* InitMunitionConstIterator(std.r.const_iterator* iterator, Controller_t.SensedMunition_t* _Ptr)
+	{
+		*(int*)iterator = (int)_Ptr;
+		return iterator;
 	}
 
 	public unsafe static void DestroyRobots(Controller_t.SensedRobot_t* _First, Controller_t.SensedRobot_t* _Last, std.ap* _Al)
@@ -719,8 +712,7 @@ internal class Module
 
 	public unsafe static std._Nonscalar_ptr_iterator_tag RobotIteratorCategory(Controller_t.SensedRobot_t** first, Controller_t.SensedRobot_t** last)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	public unsafe static void DestroyRobots(Controller_t.SensedRobot_t* _First, Controller_t.SensedRobot_t* _Last, std.ap* _Al, std._Nonscalar_ptr_iterator_tag tag)
@@ -729,19 +721,18 @@ internal class Module
 
 	public unsafe static std._Nonscalar_ptr_iterator_tag MunitionIteratorCategory(Controller_t.SensedMunition_t** first, Controller_t.SensedMunition_t** last)
 	{
-		std._Nonscalar_ptr_iterator_tag result = default(std._Nonscalar_ptr_iterator_tag);
-		return result;
+		return default(std._Nonscalar_ptr_iterator_tag);
 	}
 
 	public unsafe static void DestroyMunitions(Controller_t.SensedMunition_t* _First, Controller_t.SensedMunition_t* _Last, std.aq* _Al, std._Nonscalar_ptr_iterator_tag tag)
 	{
 	}
 
-	public unsafe static void AllocatorDestroyRobot(std.ap* f, Controller_t.SensedRobot_t* _Ptr)
+	public unsafe static void AllocatorDestroyRobot(std.ap* allocator, Controller_t.SensedRobot_t* _Ptr)
 	{
 	}
 
-	public unsafe static void AllocatorDestroyMunition(std.aq* f, Controller_t.SensedMunition_t* _Ptr)
+	public unsafe static void AllocatorDestroyMunition(std.aq* allocator, Controller_t.SensedMunition_t* _Ptr)
 	{
 	}
 
