@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 
 namespace CommsNet
 {
@@ -35,16 +34,12 @@ namespace CommsNet
             return Unmanaged.CommsMessage_t_PopString(m_Message);
         }
 
-        unsafe public void Dispose([MarshalAs(UnmanagedType.U1)]Boolean disposing)
+        unsafe public void Dispose(bool disposing)
         {
             if (m_Message != null)
             {
-                CommsMessage_t *message = m_Message;
-                if (message != null)
-                {
-                    Unmanaged.CommsMessage_t_delete(message);
-                    Unmanaged.delete_CommsMessage_t(message);
-                }
+                Unmanaged.CommsMessage_t_delete(m_Message);
+                Unmanaged.delete_CommsMessage_t(m_Message);
                 m_Message = null;
             }
         }
