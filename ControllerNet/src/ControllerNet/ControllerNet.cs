@@ -78,9 +78,7 @@ public class Vec
 	// normalises vector
 	public void Normalise()
 	{
-		double scaling;
-		double q = Length();
-		scaling = 1.0/q;
+		double scaling = 1.0/Length();
 		x = x*scaling;
 		y = y*scaling;
 	}
