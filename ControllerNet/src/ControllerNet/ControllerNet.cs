@@ -122,7 +122,7 @@ public partial class Controller
 
 	public unsafe Controller()
 	{
-		Controller_t * memory = (Controller_t *)Module.@new(8u);
+		Controller_t * memory = (Controller_t *)Module.@new((uint)sizeof(Controller_t));
 		bool constructed = false;
 		Controller_t * controller;
 		try
