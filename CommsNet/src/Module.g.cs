@@ -440,7 +440,7 @@ internal unsafe partial class Module
 
     [MethodImpl(MethodImplOptions.Unmanaged | MethodImplOptions.PreserveSig)]
     [SuppressUnmanagedCodeSecurity]
-    public static extern void fq(std.aj* vector);
+    public static extern void VectorLengthError(std.aj* vector);
 
     public static std._Scalar_ptr_iterator_tag PointerCategory(sbyte* first, sbyte* last)
     {
@@ -633,7 +633,7 @@ internal unsafe partial class Module
         }
         if (VectorMaxSize(vector) < capacity)
         {
-            fq(vector);
+            VectorLengthError(vector);
         }
         sbyte* buffer = (sbyte*)@new(capacity);
         *(sbyte**)((byte*)vector + 4) = buffer;
